@@ -56,11 +56,11 @@ namespace ojo3Server
             }
         }
 
-        /// <summary>obj をその型の名前で公開する.</summary>
+        /// <summary>obj をその型の名前で公開し, 呼ばれなくても公開を続ける.</summary>
         public void SetChannel(MarshalByRefObject obj)
         {
-            LifetimeServices.LeaseTime = TimeSpan.Zero;
             RemotingServices.Marshal(obj, obj.GetType().Name);
+            new ClientSponsor().Register(obj);
         }
 
         /// <summary>最初のインスタンスが公開した name. 届かなければ null.</summary>
@@ -71,7 +71,7 @@ namespace ojo3Server
                 _channel = new IpcClientChannel();
                 ChannelServices.RegisterChannel(_channel, false);
                 var remote = (T)Activator.GetObject(typeof(T), $"ipc://{_name}/{name}");
-                remote.ToString();
+                remote.ToString(); // 一度呼んで, 届かなければ null
                 return remote;
             }
             catch (Exception)

@@ -102,6 +102,7 @@ namespace UIServer.Tests
                 Assert.Equal(404, Ui.Request(prefix + "shown"));
                 Assert.True(Ui.Pump(() => grid.RowCount == 1));
                 Assert.Equal("/shown", grid.Rows[0].Cells[4].Value);
+                form.Close();
             }
         }
 
@@ -123,7 +124,7 @@ namespace UIServer.Tests
                     }
                 };
                 timer.Start();
-                Ui.Call(form, "QRCode");
+                Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.F1));
             }
             Assert.Equal($"http://127.0.0.1:{port}", decoded);
         }

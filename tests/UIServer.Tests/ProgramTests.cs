@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using Xunit;
 
 namespace UIServer.Tests
@@ -12,24 +11,19 @@ namespace UIServer.Tests
         public void A_second_start_exits_while_the_first_runs()
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UIServer.exe");
-            Process[] starts = { Process.Start("mono", $"\"{exe}\""), Process.Start("mono", $"\"{exe}\"") };
+            Process first = Process.Start("mono", $"\"{exe}\"");
             try
             {
-                var watch = Stopwatch.StartNew();
-                while (!starts.Any(p => p.HasExited) && watch.Elapsed.TotalSeconds < 60)
-                {
-                    System.Threading.Thread.Sleep(100);
-                }
-                System.Threading.Thread.Sleep(3000);
-                Process second = starts.Single(p => p.HasExited);
+                // the first start publishes its window once the window is built
+                Assert.False(first.WaitForExit(15000));
+                Process second = Process.Start("mono", $"\"{exe}\"");
+                Assert.True(second.WaitForExit(30000));
                 Assert.Equal(0, second.ExitCode);
+                Assert.False(first.HasExited);
             }
             finally
             {
-                foreach (Process start in starts.Where(p => !p.HasExited))
-                {
-                    start.Kill();
-                }
+                first.Kill();
             }
         }
     }

@@ -1,7 +1,6 @@
 using ojo3Server;
 using ojo3Utility.Controls;
 using ojo3Utility.Global;
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using UIServer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -75,7 +74,7 @@ namespace UIServer.Tests
             return done();
         }
 
-        /// <summary>GET url: its status code and body.</summary>
+        /// <summary>GET url: its status code.</summary>
         public static int Request(string url)
         {
             try
