@@ -72,6 +72,31 @@ namespace UIServer.Tests
         }
 
         [Fact]
+        public void The_system_tab_env_box_also_switches_the_bin_path()
+        {
+            string folder = Ui.TempFolder(), path = System.Environment.GetEnvironmentVariable("PATH");
+            File.WriteAllText(Path.Combine(folder, "ffmpeg"), "");
+            System.Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
+            Ui.Save(c => c.UseEnvPath = false);
+            try
+            {
+                using (MainForm form = Ui.Open())
+                using (new MessageBoxes(DialogResult.Cancel))
+                {
+                    SettingForm dialog = OpenSettings(form);
+                    Ui.Call(Ui.Get<CheckBox>(dialog, "cbx_useenv_1"), "OnClick", System.EventArgs.Empty);
+                    Assert.True(Ui.Get<CheckBox>(dialog, "cbx_useenv").Checked);
+                    Assert.Equal(Path.Combine(folder, "ffmpeg"), Ui.Get<TextBox>(dialog, "tbx_ffmpeg").Text);
+                    dialog.Close();
+                }
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
         public void F5_shows_the_saved_values_again()
         {
             Ui.Save(c => c.ThumbnailWidth = 150);

@@ -122,7 +122,7 @@ namespace UIServer
             cbx_logging.CheckedChanged += Cbx_CheckedChanged;
             cbx_savemode.CheckedChanged += Cbx_CheckedChanged;
 
-            cbx_useenv.Click += (s, e) =>  tbx_ffmpeg.Text = cbx_useenv.Checked ? FFMPEG.FFmpeg : Path.Combine(SystemPath.Binary, "ffmpeg.exe");
+            cbx_useenv.CheckedChanged += (s, e) =>  tbx_ffmpeg.Text = cbx_useenv.Checked ? FFMPEG.FFmpeg : Path.Combine(SystemPath.Binary, "ffmpeg.exe");
             cbx_useenv.Click += (s, e) => _settings.UseEnvPath = cbx_useenv_1.Checked = cbx_useenv.Checked;
             cbx_useenv_1.Click += (s, e) => _settings.UseEnvPath = cbx_useenv.Checked = cbx_useenv_1.Checked;
             cbx_logging.Click += (s, e) => _settings.Logging = cbx_logging.Checked;
