@@ -31,30 +31,30 @@ namespace UIServer
         /// </summary>
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbl_state = new System.Windows.Forms.Label();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.lbl_status = new System.Windows.Forms.ToolStripStatusLabel();
             this.systemInfoLabel1 = new ojo3Utility.Controls.SystemInfoLabel();
             this.lbx_message = new System.Windows.Forms.ListBox();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
-            this.ojo3DataGridView1 = new ojo3Utility.Controls.Ojo3DataGridView();
-            this.ojo3Button1 = new ojo3Utility.Controls.Ojo3Button();
+            this.lnk_prefix = new System.Windows.Forms.LinkLabel();
+            this.dgv_request = new ojo3Utility.Controls.Ojo3DataGridView();
+            this.btn_start = new ojo3Utility.Controls.Ojo3Button();
             this.btn_settings = new ojo3Utility.Controls.Ojo3Button();
             this.statusStrip1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ojo3DataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_request)).BeginInit();
             this.SuspendLayout();
             // 
-            // label1
+            // lbl_state
             // 
-            this.label1.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            this.label1.Font = new System.Drawing.Font("メイリオ", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label1.Location = new System.Drawing.Point(8, 8);
-            this.label1.Margin = new System.Windows.Forms.Padding(0);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(90, 32);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Stop";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbl_state.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.lbl_state.Font = new System.Drawing.Font("メイリオ", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lbl_state.Location = new System.Drawing.Point(8, 8);
+            this.lbl_state.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_state.Name = "lbl_state";
+            this.lbl_state.Size = new System.Drawing.Size(90, 32);
+            this.lbl_state.TabIndex = 2;
+            this.lbl_state.Text = "Stop";
+            this.lbl_state.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // statusStrip1
             // 
@@ -99,44 +99,44 @@ namespace UIServer
             this.lbx_message.Size = new System.Drawing.Size(769, 172);
             this.lbx_message.TabIndex = 5;
             // 
-            // linkLabel1
+            // lnk_prefix
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Location = new System.Drawing.Point(209, 13);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(141, 24);
-            this.linkLabel1.TabIndex = 6;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "http://127.0.0.1";
-            this.linkLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lnk_prefix.AutoSize = true;
+            this.lnk_prefix.Location = new System.Drawing.Point(209, 13);
+            this.lnk_prefix.Name = "lnk_prefix";
+            this.lnk_prefix.Size = new System.Drawing.Size(141, 24);
+            this.lnk_prefix.TabIndex = 6;
+            this.lnk_prefix.TabStop = true;
+            this.lnk_prefix.Text = "http://127.0.0.1";
+            this.lnk_prefix.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // ojo3DataGridView1
+            // dgv_request
             // 
-            this.ojo3DataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dgv_request.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.ojo3DataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.ojo3DataGridView1.Editable = false;
-            this.ojo3DataGridView1.Location = new System.Drawing.Point(8, 236);
-            this.ojo3DataGridView1.Margin = new System.Windows.Forms.Padding(0);
-            this.ojo3DataGridView1.MultiSelectable = true;
-            this.ojo3DataGridView1.Name = "ojo3DataGridView1";
-            this.ojo3DataGridView1.Size = new System.Drawing.Size(769, 484);
-            this.ojo3DataGridView1.SortDirection = System.ComponentModel.ListSortDirection.Ascending;
-            this.ojo3DataGridView1.StyleType = ojo3Utility.Controls.DataGridViewCustomType.Grid;
-            this.ojo3DataGridView1.TabIndex = 4;
+            this.dgv_request.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_request.Editable = false;
+            this.dgv_request.Location = new System.Drawing.Point(8, 236);
+            this.dgv_request.Margin = new System.Windows.Forms.Padding(0);
+            this.dgv_request.MultiSelectable = true;
+            this.dgv_request.Name = "dgv_request";
+            this.dgv_request.Size = new System.Drawing.Size(769, 484);
+            this.dgv_request.SortDirection = System.ComponentModel.ListSortDirection.Ascending;
+            this.dgv_request.StyleType = ojo3Utility.Controls.DataGridViewCustomType.Grid;
+            this.dgv_request.TabIndex = 4;
             // 
-            // ojo3Button1
+            // btn_start
             // 
-            this.ojo3Button1.Font = new System.Drawing.Font("メイリオ", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ojo3Button1.Location = new System.Drawing.Point(106, 8);
-            this.ojo3Button1.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
-            this.ojo3Button1.Name = "ojo3Button1";
-            this.ojo3Button1.Size = new System.Drawing.Size(95, 32);
-            this.ojo3Button1.Style = ojo3Utility.Controls.Style.Light;
-            this.ojo3Button1.TabIndex = 0;
-            this.ojo3Button1.Text = "開始";
-            this.ojo3Button1.UseVisualStyleBackColor = true;
+            this.btn_start.Font = new System.Drawing.Font("メイリオ", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btn_start.Location = new System.Drawing.Point(106, 8);
+            this.btn_start.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
+            this.btn_start.Name = "btn_start";
+            this.btn_start.Size = new System.Drawing.Size(95, 32);
+            this.btn_start.Style = ojo3Utility.Controls.Style.Light;
+            this.btn_start.TabIndex = 0;
+            this.btn_start.Text = "開始";
+            this.btn_start.UseVisualStyleBackColor = true;
             // 
             // btn_settings
             // 
@@ -156,11 +156,11 @@ namespace UIServer
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 756);
             this.Controls.Add(this.btn_settings);
-            this.Controls.Add(this.linkLabel1);
+            this.Controls.Add(this.lnk_prefix);
             this.Controls.Add(this.lbx_message);
-            this.Controls.Add(this.ojo3DataGridView1);
-            this.Controls.Add(this.ojo3Button1);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.dgv_request);
+            this.Controls.Add(this.btn_start);
+            this.Controls.Add(this.lbl_state);
             this.Controls.Add(this.statusStrip1);
             this.Font = new System.Drawing.Font("メイリオ", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
@@ -168,19 +168,19 @@ namespace UIServer
             this.Text = "Form1";
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ojo3DataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_request)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
 
         #endregion
-        private Ojo3Button ojo3Button1;
-        private System.Windows.Forms.Label label1;
+        private Ojo3Button btn_start;
+        private System.Windows.Forms.Label lbl_state;
         private System.Windows.Forms.StatusStrip statusStrip1;
-        private Ojo3DataGridView ojo3DataGridView1;
+        private Ojo3DataGridView dgv_request;
         private System.Windows.Forms.ListBox lbx_message;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel lnk_prefix;
         private ojo3Utility.Controls.Ojo3Button btn_settings;
         private ojo3Utility.Controls.SystemInfoLabel systemInfoLabel1;
         private System.Windows.Forms.ToolStripStatusLabel lbl_status;

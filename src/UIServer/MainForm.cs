@@ -35,7 +35,7 @@ namespace UIServer
             this.KeyPreview = true;
             _fontSize = this.Font.Size;
 
-            ojo3DataGridView1.ViewDesign = new DGVProperties
+            dgv_request.ViewDesign = new DGVProperties
             {
                 Columns =
                     {
@@ -58,13 +58,13 @@ namespace UIServer
                 _statusStop = !_statusStop;
                 lbl_status.Text = "ステータス" + (_statusStop ? "非表示" : "表示");
             };
-            label1.Text = "停止";
-            this.linkLabel1.Enabled = false;
-			this.linkLabel1.Click += (s, e) =>
+            lbl_state.Text = "停止";
+            this.lnk_prefix.Enabled = false;
+			this.lnk_prefix.Click += (s, e) =>
 			{
-				System.Diagnostics.Process.Start(linkLabel1.Text);
+				System.Diagnostics.Process.Start(lnk_prefix.Text);
 			};
-            this.ojo3Button1.Click += this.Btn_start_ClickAsync;
+            this.btn_start.Click += this.Btn_start_ClickAsync;
             this.btn_settings.Click += (s, e) =>
             {
                 SettingDialog();
@@ -162,15 +162,15 @@ namespace UIServer
                 _server?.Stop(false);
                 _server?.Dispose();
                 _server = null;
-                label1.BackColor = System.Drawing.Color.DimGray;
-                label1.ForeColor = System.Drawing.Color.White;
-                label1.Text = "Stop";
-                ojo3Button1.Text = "開始";
-                this.linkLabel1.Enabled = false;
+                lbl_state.BackColor = System.Drawing.Color.DimGray;
+                lbl_state.ForeColor = System.Drawing.Color.White;
+                lbl_state.Text = "Stop";
+                btn_start.Text = "開始";
+                this.lnk_prefix.Enabled = false;
                 return;
             }
             this.lbx_message.Items.Clear();
-            this.ojo3DataGridView1.Rows.Clear();
+            this.dgv_request.Rows.Clear();
 
             _server = new MediaServer();
 
@@ -179,12 +179,12 @@ namespace UIServer
             _server.Load();
             if(_server.Start())
             {
-                label1.BackColor = System.Drawing.Color.LimeGreen;
-                label1.ForeColor = System.Drawing.Color.Black;
-                label1.Text = "Running";
-                this.ojo3Button1.Text = "停止";
-                this.linkLabel1.Text = _server.Prefix;
-                this.linkLabel1.Enabled = true;
+                lbl_state.BackColor = System.Drawing.Color.LimeGreen;
+                lbl_state.ForeColor = System.Drawing.Color.Black;
+                lbl_state.Text = "Running";
+                this.btn_start.Text = "停止";
+                this.lnk_prefix.Text = _server.Prefix;
+                this.lnk_prefix.Enabled = true;
                 await _server.Wait();
             }
             else
@@ -192,8 +192,8 @@ namespace UIServer
                 _server?.Stop(false);
                 _server?.Dispose();
                 _server = null;
-                label1.Text = "Stop";
-                ojo3Button1.Text = "開始";
+                lbl_state.Text = "Stop";
+                btn_start.Text = "開始";
                 Ojo3MessageBox.Show("起動できません.", "確認", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
             }
 		}
@@ -208,9 +208,9 @@ namespace UIServer
             }
             UTaskEx.Invoking(this, () =>
             {
-                this.ojo3DataGridView1.Rows.Add(e.Date, e.Time, e.Method, e.StatusCode, e.Path, e.Host);
-                this.ojo3DataGridView1.AutoReSizeColumns();
-                this.ojo3DataGridView1.FocusMoveRow(this.ojo3DataGridView1.RowCount - 1, false);
+                this.dgv_request.Rows.Add(e.Date, e.Time, e.Method, e.StatusCode, e.Path, e.Host);
+                this.dgv_request.AutoReSizeColumns();
+                this.dgv_request.FocusMoveRow(this.dgv_request.RowCount - 1, false);
             });
         }
         private void Message_HttpStateChanged(HttpStateEventArgs e)
@@ -232,7 +232,7 @@ namespace UIServer
             this.MinimumSize =this.Size;
             this.Location = Rect.GetCenter_Screen(this, false);
             
-            label1.BackColor = Color.DimGray;
+            lbl_state.BackColor = Color.DimGray;
         }
         protected override void OnKeyDown(KeyEventArgs e)
         {

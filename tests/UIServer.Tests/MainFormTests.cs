@@ -18,7 +18,7 @@ namespace UIServer.Tests
             using (MainForm form = Ui.Open())
             {
                 Assert.Equal("UIServer 1.0.0", form.Text);
-                var grid = Ui.Get<Ojo3DataGridView>(form, "ojo3DataGridView1");
+                var grid = Ui.Get<Ojo3DataGridView>(form, "dgv_request");
                 Assert.Equal(new[] { "date", "time", "method", "status", "path", "host" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 Assert.Matches(@"^空きメモリ: [\d,]+ MB$", Ui.Get<SystemInfoLabel>(form, "systemInfoLabel1").Text);
             }
@@ -33,11 +33,11 @@ namespace UIServer.Tests
             string prefix = $"http://localhost:{port}/";
             using (MainForm form = Ui.Open())
             {
-                var button = Ui.Get<Ojo3Button>(form, "ojo3Button1");
-                var link = Ui.Get<LinkLabel>(form, "linkLabel1");
-                var grid = Ui.Get<Ojo3DataGridView>(form, "ojo3DataGridView1");
+                var button = Ui.Get<Ojo3Button>(form, "btn_start");
+                var link = Ui.Get<LinkLabel>(form, "lnk_prefix");
+                var grid = Ui.Get<Ojo3DataGridView>(form, "dgv_request");
                 button.PerformClick();
-                Assert.Equal("Running", Ui.Get<Label>(form, "label1").Text);
+                Assert.Equal("Running", Ui.Get<Label>(form, "lbl_state").Text);
                 Assert.Equal("停止", button.Text);
                 Assert.True(link.Enabled);
                 Assert.Equal(prefix, link.Text);
@@ -50,7 +50,7 @@ namespace UIServer.Tests
                 Assert.Equal(404, grid.Rows[1].Cells[3].Value);
 
                 button.PerformClick();
-                Assert.Equal("Stop", Ui.Get<Label>(form, "label1").Text);
+                Assert.Equal("Stop", Ui.Get<Label>(form, "lbl_state").Text);
                 Assert.Equal("開始", button.Text);
                 Assert.False(link.Enabled);
                 Assert.True(Ui.PortFree(port));
@@ -71,12 +71,12 @@ namespace UIServer.Tests
             using (MainForm form = Ui.Open())
             using (var boxes = new MessageBoxes(DialogResult.OK))
             {
-                var button = Ui.Get<Ojo3Button>(form, "ojo3Button1");
+                var button = Ui.Get<Ojo3Button>(form, "btn_start");
                 button.PerformClick();
                 Assert.Equal(new[] { "起動できません." }, boxes.Texts);
-                Assert.Equal("Stop", Ui.Get<Label>(form, "label1").Text);
+                Assert.Equal("Stop", Ui.Get<Label>(form, "lbl_state").Text);
                 Assert.Equal("開始", button.Text);
-                Assert.False(Ui.Get<LinkLabel>(form, "linkLabel1").Enabled);
+                Assert.False(Ui.Get<LinkLabel>(form, "lnk_prefix").Enabled);
                 Assert.Contains($":{port}/", Ui.Get<ListBox>(form, "lbx_message").Items.Cast<string>().Single());
             }
             other.Stop();
@@ -90,8 +90,8 @@ namespace UIServer.Tests
             using (MainForm form = Ui.Open())
             {
                 var status = Ui.Get<ToolStripStatusLabel>(form, "lbl_status");
-                var grid = Ui.Get<Ojo3DataGridView>(form, "ojo3DataGridView1");
-                Ui.Get<Ojo3Button>(form, "ojo3Button1").PerformClick();
+                var grid = Ui.Get<Ojo3DataGridView>(form, "dgv_request");
+                Ui.Get<Ojo3Button>(form, "btn_start").PerformClick();
                 status.PerformClick();
                 Assert.Equal("ステータス非表示", status.Text);
                 Assert.Equal(404, Ui.Request(prefix + "hidden"));
